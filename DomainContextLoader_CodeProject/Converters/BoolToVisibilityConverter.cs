@@ -17,7 +17,7 @@ namespace DomainContextLoader_CodeProject.Converters
         /// </summary>
         public object Convert(object value, Type targetType, object parameter, System.Globalization.CultureInfo culture)
         {
-            if (value is bool&& (bool)value)
+            if (value is bool && (bool)value)
             {
                 return Visibility.Visible;
             }
